@@ -52,6 +52,7 @@ namespace ArtOfTest.WebAii.Controls.HtmlControls
 
 namespace ArtOfTest.WebAii.TestTemplates
 {
+#pragma warning disable CS9113 // url is unread: the browser navigates nowhere
     public class HtmlPage(string url, Find find)
     {
         protected T Get<T>(params string[] expressions) where T : HtmlControl, new()
